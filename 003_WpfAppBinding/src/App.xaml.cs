@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApp_Binding
+{
+    public partial class App : Application
+    {
+    }
+}
