@@ -23,7 +23,7 @@ namespace WpfApp_Binding
         }
 
         /// <summary>
-        /// Only the field changes here, and nothing notifies the bindings.
+        /// Setting color raises PropertyChanged, so the bindings show blue.
         /// </summary>
         private void btnBlue_Click(object sender, RoutedEventArgs e)
         {
