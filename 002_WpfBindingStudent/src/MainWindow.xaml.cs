@@ -8,5 +8,10 @@ namespace Wpf_BindingStudent
     /// </summary>
     public partial class MainWindow : Window
     {
+        public MainWindow()
+        {
+            InitializeComponent();
+            DataContext = new Student();
+        }
     }
 }

@@ -10,6 +10,6 @@ namespace Wpf_BindingStudent
         public event PropertyChangedEventHandler? PropertyChanged;
 
         private string brojIndeksa;
-        public string BrojIndeksa { get { return brojIndeksa; } set { brojIndeksa = value; } }
+        public string BrojIndeksa { get { return brojIndeksa; } set { brojIndeksa = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(BrojIndeksa))); } }
     }
 }
