@@ -9,13 +9,27 @@ namespace Zadatak1
     /// </summary>
     internal class Student : INotifyPropertyChanged
     {
-        public string Ime { get; set; }
-        public string Prezime { get; set; }
-        public string BrojIndeksa { get; set; }
+        private string ime;
+        private string prezime;
+        private string brojIndeksa;
+
+        public string Ime { get { return ime; } set { ime = value; OnPropertyChanged(nameof(Ime)); } }
+        public string Prezime { get { return prezime; } set { prezime = value; OnPropertyChanged(nameof(Prezime)); } }
+        public string BrojIndeksa { get { return brojIndeksa; } set { brojIndeksa = value; OnPropertyChanged(nameof(BrojIndeksa)); } }
 
         public event PropertyChangedEventHandler PropertyChanged;
+
+        private void OnPropertyChanged(string name)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+        }
     }
     public partial class MainWindow : Window
     {
+        public MainWindow()
+        {
+            InitializeComponent();
+            DataContext = new Student();
+        }
     }
 }
